@@ -1,0 +1,16 @@
+using System;
+
+namespace vc.cppcli.attributes.h
+{
+	/// <summary>
+	/// Applies only to the assembly and may repeat, so one marker can be declared per mapped
+	/// namespace.
+	/// </summary>
+	[AttributeUsageAttribute( AttributeTargets.Assembly, AllowMultiple=true )]
+	class CppInlineNamespaceAttribute : Attribute
+	{
+		public CppInlineNamespaceAttribute( string targetNamespace )
+		{
+		}
+	}
+}

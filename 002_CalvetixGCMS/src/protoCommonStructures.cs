@@ -61,47 +61,6 @@ namespace Calvetix.GCMS {
     [pbr::OriginalName("NCIMODE_SCI")] NcimodeSci = 2,
   }
 
-  /// <summary>
-  /// 20.EPARAMSTYLESDATAID パラメータ表示モードのデータID
-  /// </summary>
-  public enum eParamStylesDataID {
-    /// <summary>
-    /// Each number is the wire value sent for that display item; the order here carries no meaning
-    /// beyond those numbers, so renumbering breaks peers that store or send them.
-    /// </summary>
-    [pbr::OriginalName("EPARAMSTYLESDATAID_NONE")] None = 0,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_NAME")] Name = 1,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_STARTRT")] Startrt = 2,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_ENDRT")] Endrt = 3,
-    /// <summary>
-    /// リファレンスの取得モード
-    /// </summary>
-    [pbr::OriginalName("EPARAMSTYLESDATAID_ACQMODE")] Acqmode = 4,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_INTERVAL")] Interval = 5,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_SCANSPEED")] Scanspeed = 6,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_STARTMASS")] Startmass = 7,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_ENDMASS")] Endmass = 8,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_PRECURSOR_MZ")] PrecursorMz = 9,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_PRODUCT_MZ")] ProductMz = 10,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_LOSSOF")] Lossof = 11,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_CE")] Ce = 12,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_CH")] Ch = 13,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_Q1RES")] Q1Res = 14,
-    [pbr::OriginalName("EPARAMSTYLESDATAID_Q3RES")] Q3Res = 15,
-  }
-
-  /// <summary>
-  /// 21.EPARAMSTYLESVISIBLE パラメータ表示モードの表示非表示
-  /// </summary>
-  public enum eParamStylesVisible {
-    /// <summary>
-    /// Visible is zero, so an item whose visibility field is unset decodes as shown, not hidden.
-    /// </summary>
-    [pbr::OriginalName("EPARAMSTYLESVISIBLE_VISIBLE")] Visible = 0,
-    [pbr::OriginalName("EPARAMSTYLESVISIBLE_HIDE")] Hide = 1,
-    [pbr::OriginalName("EPARAMSTYLESVISIBLE_USUALYHIDE")] Usualyhide = 2,
-  }
-
   #endregion
 }
 

@@ -33,7 +33,7 @@ namespace Calvetix.GCMS.Config {
     /// </summary>
     private global::Calvetix.GCMS.Config.DeviceConfig di_;
     public const int IonSourceFieldNumber = 30;
-    private global::Calvetix.GCMS.Config.eIonSource ionSource_;
+    private global::Calvetix.GCMS.eIonSource ionSource_;
     public const int ReagentGasFieldNumber = 40;
     private uint reagentGas_;
     public const int TmpFieldNumber = 50;
@@ -216,7 +216,7 @@ namespace Calvetix.GCMS.Config {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Calvetix.GCMS.Config.eIonSource IonSource {
+    public global::Calvetix.GCMS.eIonSource IonSource {
       get { return ionSource_; }
       set {
         ionSource_ = value;
@@ -1207,7 +1207,7 @@ namespace Calvetix.GCMS.Config {
           case 240: {
             // The enum is stored with a plain cast. A number with no named member is kept as that
             // number rather than rejected.
-            ionSource_ = (global::Calvetix.GCMS.Config.eIonSource) input.ReadEnum();
+            ionSource_ = (global::Calvetix.GCMS.eIonSource) input.ReadEnum();
             break;
           }
           case 320: {

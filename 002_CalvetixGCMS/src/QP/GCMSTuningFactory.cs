@@ -48,31 +48,6 @@ namespace Calvetix.GCMS.QP {
     #endregion
 
   }
-  #region Messages
-  /// <summary>
-  ///デバイス・オブジェクトの初期化に必要なパラメータ群
-  /// </summary>
-  public sealed partial class TunigObjInitializeParams : pb::IMessage<TunigObjInitializeParams> {
-    /// <summary>
-    /// The factory returns a fresh empty message for each parse, so parsed instances never share
-    /// state.
-    /// </summary>
-    private static readonly pb::MessageParser<TunigObjInitializeParams> _parser = new pb::MessageParser<TunigObjInitializeParams>(() => new TunigObjInitializeParams());
-    public static pb::MessageParser<TunigObjInitializeParams> Parser { get { return _parser; } }
-
-    public static pbr::MessageDescriptor Descriptor {
-      // Index 0 works only while this message is the first one declared in the proto file; adding
-      // a message before it would shift the index.
-      get { return global::Calvetix.GCMS.QP.GCMSTuningFactoryReflection.Descriptor.MessageTypes[0]; }
-    }
-
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-  }
-
-  #endregion
-
 }
 
 #endregion Designer generated code

@@ -416,12 +416,12 @@ namespace Calvetix.GCMS.QP {
 
     /// <summary>Field number for the "ion_source" field.</summary>
     public const int IonSourceFieldNumber = 180;
-    private global::Calvetix.GCMS.QP.eIonSource ionSource_;
+    private global::Calvetix.GCMS.eIonSource ionSource_;
     /// <summary>
     ///MsgGCMSTuningFetchの設定時の値と同じ
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Calvetix.GCMS.QP.eIonSource IonSource {
+    public global::Calvetix.GCMS.eIonSource IonSource {
       get { return ionSource_; }
       set {
         ionSource_ = value;
@@ -2554,7 +2554,7 @@ namespace Calvetix.GCMS.QP {
             break;
           }
           case 1440: {
-            ionSource_ = (global::Calvetix.GCMS.QP.eIonSource) input.ReadEnum();
+            ionSource_ = (global::Calvetix.GCMS.eIonSource) input.ReadEnum();
             break;
           }
           case 1520: {

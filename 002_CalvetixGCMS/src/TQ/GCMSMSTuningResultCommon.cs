@@ -523,9 +523,9 @@ namespace Calvetix.GCMS.TQ {
 
     /// <summary>Field number for the "ion_source" field.</summary>
     public const int IonSourceFieldNumber = 330;
-    private global::Calvetix.GCMS.TQ.eIonSource ionSource_ = 0;
+    private global::Calvetix.GCMS.eIonSource ionSource_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Calvetix.GCMS.TQ.eIonSource IonSource {
+    public global::Calvetix.GCMS.eIonSource IonSource {
       get { return ionSource_; }
       set {
         ionSource_ = value;
@@ -2652,7 +2652,7 @@ namespace Calvetix.GCMS.TQ {
             break;
           }
           case 2640: {
-            ionSource_ = (global::Calvetix.GCMS.TQ.eIonSource) input.ReadEnum();
+            ionSource_ = (global::Calvetix.GCMS.eIonSource) input.ReadEnum();
             break;
           }
           case 2720: {

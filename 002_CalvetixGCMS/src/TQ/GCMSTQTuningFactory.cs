@@ -41,7 +41,7 @@ namespace Calvetix.GCMS.TQ {
       // The property name array is matched to the message's fields in declaration order. If fields
       // are added, removed or reordered in the message, this array must change with them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Calvetix.GCMS.TQ.GCMSCommonDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Calvetix.GCMS.GCMSCommonDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Calvetix.GCMS.TQ.TunigObjInitializeParams), global::Calvetix.GCMS.TQ.TunigObjInitializeParams.Parser, new[]{ "UseQci", "Model", "TuneMode", "CarrierGasType", "CidGasSet" }, null, null, null)
           }));
@@ -127,12 +127,12 @@ namespace Calvetix.GCMS.TQ {
 
     /// <summary>Field number for the "tune_mode" field.</summary>
     public const int TuneModeFieldNumber = 30;
-    private global::Calvetix.GCMS.TQ.eTuneMode tuneMode_ = 0;
+    private global::Calvetix.GCMS.eTuneMode tuneMode_ = 0;
     /// <summary>
     ///　チューニングモード
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Calvetix.GCMS.TQ.eTuneMode TuneMode {
+    public global::Calvetix.GCMS.eTuneMode TuneMode {
       get { return tuneMode_; }
       set {
         tuneMode_ = value;
@@ -310,7 +310,7 @@ namespace Calvetix.GCMS.TQ {
             break;
           }
           case 240: {
-            tuneMode_ = (global::Calvetix.GCMS.TQ.eTuneMode) input.ReadEnum();
+            tuneMode_ = (global::Calvetix.GCMS.eTuneMode) input.ReadEnum();
             break;
           }
           case 320: {

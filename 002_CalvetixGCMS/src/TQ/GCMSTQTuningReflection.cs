@@ -262,7 +262,7 @@ namespace Calvetix.GCMS.TQ {
       // common and configuration definitions; FromGeneratedCode resolves cross-file message and
       // enum references against it and fails if one is absent.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Calvetix.GCMS.TQ.GCMSCommonDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigDefReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Calvetix.GCMS.GCMSCommonDefReflection.Descriptor, global::Calvetix.GCMS.Config.GCMSConfigDefReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Calvetix.GCMS.TQ.eResolution), typeof(global::Calvetix.GCMS.TQ.eCiGasType), }, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Calvetix.GCMS.TQ.TuningParameters), global::Calvetix.GCMS.TQ.TuningParameters.Parser, new[]{ "TuningInfo", "TuningParamForIonizationmode" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::Calvetix.GCMS.TQ.GCMSMSTuningInfo), global::Calvetix.GCMS.TQ.GCMSMSTuningInfo.Parser, new[]{ "FormatVer", "ReferedIon", "ReferedCidGas", "ReferedAcqMode", "TuneForIonsource" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),

@@ -962,14 +962,16 @@ namespace WiffReaderCOMWrapper
         }
 
         /// <summary>
-        /// For level 1 the result comes straight from RetentionTimeToExperimentScan on the MS1
-        /// experiment. For other levels it is a global scan number from the map.
+        /// For level 1 the MS1 experiment's cycle nearest the time, found by
+        /// RetentionTimeToExperimentScan, is mapped to its global scan number. For other levels the
+        /// nearest scan of the non-MS experiments is taken from the map.
         /// </summary>
         public int GetBestScanNumber(int msLevel, double scanTimeMinutes)
         {
             if (msLevel == 1)
             {
-                return m_ms1Experiment.RetentionTimeToExperimentScan(scanTimeMinutes);
+                var cycle = m_ms1Experiment.RetentionTimeToExperimentScan(scanTimeMinutes);
+                return m_spectrumToScanDictionary[new ScanMetaInfo(m_ms1Experiment.GetMassSpectrumInfo(cycle).ExperimentIndex, cycle)];
             }
 
             // The start value is larger than any realistic time distance, so the first valid

@@ -87,5 +87,19 @@ namespace Calvetix.Tests
             Assert.Contains("\"ionSourceUnit\"", qp.ToString());
             Assert.Contains("\"cidGasSet\": -5", tq.ToString());
         }
+
+        [Fact]
+        public void ZerosAreUnsetUnknownFieldsAreDroppedAndRepeatsReadUnpacked()
+        {
+            // from_mz 10 = 0, an unknown field 99 = 7, magnify 20 = 5: only magnify is written back.
+            var magnify = GCMS.QP.TuneReportMagnify.Parser.ParseFrom(Hex("50 00  98 06 07  A0 01 05"));
+            Assert.Equal((0u, 5u), (magnify.FromMz, magnify.Magnify));
+            Assert.Equal(Hex("A0 01 05"), magnify.ToByteArray());
+
+            // mz 10 as one unpacked float (85) = 1.5, then packed (82) = [200]: written back packed.
+            var table = GCMS.QP.GCMSMcTable.Parser.ParseFrom(Hex("55 00 00 C0 3F  52 04 00 00 48 43"));
+            Assert.Equal(new[] { 1.5f, 200f }, table.Mz);
+            Assert.Equal(Hex("52 08 00 00 C0 3F 00 00 48 43"), table.ToByteArray());
+        }
     }
 }

@@ -151,5 +151,16 @@ namespace Calvetix.Tests
             Assert.Equal(0, _reader.GetCurrentSample(out _));
             Assert.Equal("", _reader.GetLastErrorMessage());
         }
+
+        [Fact]
+        public void UnknownScanGivesEmptyDataUnknownFragmentAndNoPrecursor()
+        {
+            Assert.Equal(0, _reader.GetScanData(99, out var mz, out _));
+            Assert.Empty(mz);
+            _reader.GetFragmentType(99, 2, out var fragment);
+            Assert.Equal("unknown", fragment);
+            Assert.Equal(1, _reader.GetScanPrecursorInfo(99, out var isolation, out _, out var charge, out var parent, out var parentId));
+            Assert.Equal((0.0, 0, 0, ""), (isolation, charge, parent, parentId));
+        }
     }
 }

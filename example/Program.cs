@@ -41,7 +41,16 @@ static int Gcms(string name, string file)
 static int Wiff(string[] args)
 {
     // Created as a COM client does, with the parameterless constructor, and used through IWiffReader only.
-    IWiffReader reader = new WiffReaderWrapper();
+    IWiffReader reader;
+    try
+    {
+        reader = new WiffReaderWrapper();
+    }
+    catch (InvalidOperationException e)
+    {
+        Console.Error.WriteLine(e.Message);
+        return 1;
+    }
     void Check(int result)
     {
         if (result != 0) Console.WriteLine("  S_FALSE: " + reader.GetLastErrorMessage());

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Clearcore2.Licensing;
 using WiffReaderCOMWrapper;
 using Xunit;
 
@@ -8,22 +9,40 @@ namespace Calvetix.Tests
     /// <summary>
     /// Through the COM interface, as a COM client uses it. The data file (tests/data) holds a blank
     /// with no MS data (sample 0), sample A with an MS and a product experiment, ADC and DAD data
-    /// (sample 1), and sample B with one MS scan and DAD data (sample 2).
+    /// (sample 1), and sample B with one MS scan and DAD data (sample 2). The SDK's stand-in refuses
+    /// every license key, so each test begins behind the check, with the tests' own switch set.
     /// </summary>
     public class WiffReaderTests : IDisposable
     {
         private static readonly string DataFile = Path.Combine(AppContext.BaseDirectory, "data", "sample.wiff.json");
 
-        private readonly IWiffReader _reader = new WiffReaderWrapper();
+        private readonly IWiffReader _reader;
 
         public WiffReaderTests()
         {
+            LicenseKeys.AcceptedInTests = true;
+            _reader = new WiffReaderWrapper();
             Assert.Equal(0, _reader.OpenWiffFile(DataFile));
         }
 
         public void Dispose()
         {
             _reader.Close();
+        }
+
+        [Fact]
+        public void TheLicenseKeyInModelIsRefused()
+        {
+            LicenseKeys.AcceptedInTests = false;
+            try
+            {
+                var refused = Assert.Throws<InvalidOperationException>(() => new WiffReaderWrapper());
+                Assert.Equal("The license key is refused", refused.Message);
+            }
+            finally
+            {
+                LicenseKeys.AcceptedInTests = true;
+            }
         }
 
         [Fact]

@@ -16,13 +16,14 @@ namespace Clearcore2.Data.AnalystDataProvider
         private bool _closed;
 
         /// <summary>
-        /// Throws when the caller has set no license key; the key text is not read further.
+        /// Refuses every license key: the stand-in can verify none. Only the tests' switch
+        /// (LicenseKeys.AcceptedInTests) lets it start, and then only with a key set.
         /// </summary>
         public AnalystWiffDataProvider()
         {
-            if (LicenseKeys.Keys == null || LicenseKeys.Keys.All(string.IsNullOrWhiteSpace))
+            if (!LicenseKeys.AcceptedInTests || LicenseKeys.Keys == null || LicenseKeys.Keys.All(string.IsNullOrWhiteSpace))
             {
-                throw new InvalidOperationException("No license key is set");
+                throw new InvalidOperationException("The license key is refused");
             }
         }
 

@@ -9,8 +9,9 @@ namespace Calvetix.Tests
     /// <summary>
     /// Through the COM interface, as a COM client uses it. The data file (tests/data) holds a blank
     /// with no MS data (sample 0), sample A with an MS and a product experiment, ADC and DAD data
-    /// (sample 1), and sample B with one MS scan and DAD data (sample 2). The SDK's stand-in refuses
-    /// every license key, so each test begins behind the check, with the tests' own switch set.
+    /// (sample 1), sample B with one MS scan and DAD data (sample 2), and sample C with a product
+    /// experiment only (sample 3). The SDK's stand-in refuses every license key, so each test begins
+    /// behind the check, with the tests' own switch set.
     /// </summary>
     public class WiffReaderTests : IDisposable
     {
@@ -49,9 +50,9 @@ namespace Calvetix.Tests
         public void OpenAndCloseAFile()
         {
             Assert.Equal(0, _reader.NumberOfSamplesInWiffFile(DataFile, out var inFile));
-            Assert.Equal(3, inFile);
+            Assert.Equal(4, inFile);
             _reader.GetSampleList(out var samples);
-            Assert.Equal(new[] { 1, 2 }, samples);
+            Assert.Equal(new[] { 1, 2, 3 }, samples);
             _reader.GetSampleName(0, out var blank);
             Assert.Equal("Blank (no MS data)", blank);
             _reader.GetCurrentSample(out var current);
@@ -81,6 +82,10 @@ namespace Calvetix.Tests
             Assert.Equal(0, _reader.GetTicForSampleExperiment(1, 1, out time, out intensity));
             Assert.Equal(new[] { 0.52, 1.02 }, time);
             Assert.Equal(new[] { 12.0, 16 }, intensity);
+
+            _reader.SetCurrentSample(3);
+            Assert.Equal(1, _reader.GetTic(out time, out _));
+            Assert.Empty(time);
         }
 
         [Fact]

@@ -614,9 +614,11 @@ namespace WiffReaderCOMWrapper
             }
 
             // Both maps must be cleared before refilling, because Dictionary.Add throws on a
-            // duplicate key from the previous sample.
+            // duplicate key from the previous sample. The MS1 experiment of the previous sample is
+            // dropped too, so a sample with no MS experiment has none.
             m_scanToSpectrumDictionary.Clear();
             m_spectrumToScanDictionary.Clear();
+            m_ms1Experiment = null;
 
             int scan = 1;
 
@@ -700,6 +702,9 @@ namespace WiffReaderCOMWrapper
             m_msSample = null;
             m_currentSample = -1;
             m_samples.Clear();
+            m_scanToSpectrumDictionary.Clear();
+            m_spectrumToScanDictionary.Clear();
+            m_ms1Experiment = null;
         }
 
         public void Close()        {

@@ -7,7 +7,6 @@ using Clearcore2.Data.AnalystDataProvider;
 using Clearcore2.Data.DataAccess.SampleData;
 using Clearcore2.Licensing;
 using Clearcore2.RawXYProcessing;
-using Clearcore2.Muni;
 using System.IO;
 using System.Text;
 
@@ -697,7 +696,8 @@ namespace WiffReaderCOMWrapper
             SetCurrentSample(m_samples.Min());
         }
 
-        public void CloseWiffFile()        {
+        public void CloseWiffFile()
+        {
             m_wiffFile = null;
             m_msSample = null;
             m_currentSample = -1;
@@ -707,7 +707,8 @@ namespace WiffReaderCOMWrapper
             m_ms1Experiment = null;
         }
 
-        public void Close()        {
+        public void Close()
+        {
             m_dataProvider.Close();
             CloseWiffFile();
         }
@@ -1019,17 +1020,17 @@ namespace WiffReaderCOMWrapper
         /// The parts are 1-based and the sample is always written as 1. For example, PeriodIndex 0,
         /// StartCycle 4 and ExperimentIndex 2 give "sample=1 period=1 cycle=5 experiment=3".
         /// </summary>
-        private string ConstructNativeId(MassSpectrumInfo torsanoInfo)
+        private string ConstructNativeId(MassSpectrumInfo massSpectrumInfo)
         {
             var nativeId = new StringBuilder();
             nativeId.Append("sample=");
             nativeId.Append(1);
             nativeId.Append(" period=");
-            nativeId.Append(torsanoInfo.PeriodIndex+ 1);
+            nativeId.Append(massSpectrumInfo.PeriodIndex + 1);
             nativeId.Append(" cycle=");
-            nativeId.Append(torsanoInfo.StartCycle + 1);
+            nativeId.Append(massSpectrumInfo.StartCycle + 1);
             nativeId.Append(" experiment=");
-            nativeId.Append(torsanoInfo.ExperimentIndex + 1);
+            nativeId.Append(massSpectrumInfo.ExperimentIndex + 1);
             return nativeId.ToString();
         }
 
@@ -1045,7 +1046,7 @@ namespace WiffReaderCOMWrapper
             var massSpectrum = msExperiment.GetMassSpectrum(cycleIndex);
             // Zero points are inserted into the profile spectrum before it is returned, so the
             // arrays include them.
-            msExperiment.AddZeros((XYData)massSpectrum, 1);
+            msExperiment.AddZeros(massSpectrum, 1);
 
             return massSpectrum;
         }
